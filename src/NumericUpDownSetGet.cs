@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+
+namespace KauteiShinkoku
+{
+#pragma warning disable CS1591
+    /// <summary>
+    /// Ties a NumericUpDown to the set and get delegates that move its value in and out of the data
+    /// model.
+    /// </summary>
+    public class NumericUpDownSetGet : TextBoxCheckName
+    {
+        public NumericUpDown Nud;
+
+        public SetIntNFunc SetFuncton;
+
+        public GetIntNFunc GetFuntion;
+
+        public NumericUpDownSetGet(NumericUpDown nuneric_updown,
+            SetIntNFunc set_func, GetIntNFunc get_func)
+        {
+            Nud = nuneric_updown;
+            SetFuncton = set_func;
+            GetFuntion = get_func;
+            // Called after the fields are assigned, because it receives the stored references.
+            checkNumericUpDownSetGetFunc(Nud, SetFuncton, GetFuntion);
+        }
+    }
+#pragma warning restore CS1591
+}
