@@ -1,4 +1,4 @@
-using static utility;
+using static KauteiShinkoku.utility;
 
 namespace KauteiShinkoku
 {
@@ -634,7 +634,7 @@ namespace KauteiShinkoku
                         break;
                     }
                 }
-                if (tyosei_kojo != TyoseiKojo.No)
+                if (tyosei_kojo != TyoseiKojo.Non)
                 {
                     if (tyosei_kojo == TyoseiKojo.All)
                     {
@@ -732,9 +732,9 @@ namespace KauteiShinkoku
             if (in_zatu_null != null)
             {
                 int syunyu = (int)in_zatu_null;
-                // The age enum's ordering is relied on: every value from Between65to74 upward uses
+                // The age enum's ordering is relied on: every value from Over65 upward uses
                 // the over-65 table.
-                if (getAge() >= Age.Between65to74)
+                if (getAge() >= Age.Over65)
                 {
                     for (pad = 0; pad < syunyuZatu65.Length; pad++)
                     {
@@ -1418,7 +1418,7 @@ namespace KauteiShinkoku
                     // The count starts at 1 for the taxpayer and adds the spouse and every
                     // dependant and disability count.
                     int wrk = 1;
-                    if (cKyuyoElse.getHaiguSpec() == PartnerSpec.Exist || cKyuyoElse.getHaiguSpec() == PartnerSpec.Old)
+                    if (cKyuyoElse.getHaiguSpec() == PartnerSpec.Yes || cKyuyoElse.getHaiguSpec() == PartnerSpec.Old)
                     {
                         wrk++;
                     }

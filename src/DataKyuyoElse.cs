@@ -1,5 +1,5 @@
 using Microsoft.Win32;
-using utility;
+using static KauteiShinkoku.utility;
 
 namespace KauteiShinkoku
 {

@@ -474,7 +474,7 @@ namespace KauteiShinkoku
             int value = 1;  //本人の分
 
             // 配偶者が有効
-            if (jKyuyoElse.getHaiguSpec() == utility.PartnerSpec.Kazoku
+            if (jKyuyoElse.getHaiguSpec() == utility.PartnerSpec.Yes
              || jKyuyoElse.getHaiguSpec() == utility.PartnerSpec.Old){
                 value++;
             }
@@ -664,7 +664,7 @@ namespace KauteiShinkoku
 
             switch (haiguKubun)
             {
-                case utility.PartnerSpec.Kazoku:
+                case utility.PartnerSpec.Yes:
                     // Takes the first row where both the person's total income and the spouse's
                     // income are at or below the row's bounds. The rows are grouped by ascending
                     // income ceiling, each ending in an int.MaxValue sentinel, so any input
@@ -718,7 +718,7 @@ namespace KauteiShinkoku
                     kojoTotal = HUYO_260_000;
                     break;
 
-                case utility.OwnSpec.None:
+                case utility.OwnSpec.Normal:
                 default:
                     break;
             }
@@ -831,7 +831,7 @@ namespace KauteiShinkoku
 
                 switch (haiguKubun)
                 {
-                    case utility.PartnerSpec.Kazoku:
+                    case utility.PartnerSpec.Yes:
                         // The spouse bound here is a strict less-than, unlike calcHaiguKojo. A
                         // spouse income of exactly 500,000 therefore moves on to the 550,000 row.
                         for (int i = 0; i < TYOSE_HAIGU_KOJO.GetLength(0); i++) {
@@ -868,7 +868,7 @@ namespace KauteiShinkoku
                         jogenKojo += 10_000;
                         break;
 
-                    case utility.OwnSpec.None:
+                    case utility.OwnSpec.Normal:
                     default:
                         break;
                 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using utility;
+using static KauteiShinkoku.utility;
 
 namespace KauteiShinkoku {
     public partial class FmKokuho : Form {
@@ -337,9 +337,9 @@ namespace KauteiShinkoku {
         /// <returns></returns>
         private int getKintoIroKoku() {
             int member = 1;
-            // The spouse is added as a per-person member only for PartnerSpec None or Old; every
+            // The spouse is added as a per-person member only for PartnerSpec Yes or Old; every
             // other spec leaves the count at the filer alone plus dependants.
-            if (kKyuyoElse.getHaiguSpec() == PartnerSpec.None
+            if (kKyuyoElse.getHaiguSpec() == PartnerSpec.Yes
                 || kKyuyoElse.getHaiguSpec() == PartnerSpec.Old) {
                 member += 1;
             }
@@ -357,11 +357,11 @@ namespace KauteiShinkoku {
         private int getKintoKaigo() {
             int member = 0;
             // Only the 40-plus band pays the nursing-care per-person amount; other age groups
-            // return 0 here. The spouse counts only for PartnerSpec None, unlike getKintoIroKoku,
+            // return 0 here. The spouse counts only for PartnerSpec Yes, unlike getKintoIroKoku,
             // which also counts Old.
             if (kCalc.getAge() == Age.Over40) {
                 member = 1;
-                if (kKyuyoElse.getHaiguSpec() == PartnerSpec.None) {
+                if (kKyuyoElse.getHaiguSpec() == PartnerSpec.Yes) {
                     member += 1;
                 }
             }

@@ -6,9 +6,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using Zeiken;
-
-using utility;
+using static KauteiShinkoku.utility;
 
 namespace KauteiShinkoku
 {

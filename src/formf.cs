@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using utility;
+using static KauteiShinkoku.utility;
 
 namespace KauteiShinkoku {
 	public partial class FormF : Form {
@@ -186,7 +186,7 @@ namespace KauteiShinkoku {
 
 			// When this income is left out, only the FLAG case with the rental result itself also
 			// FLAG computes health insurance. In that case the grand total is forced to 0 first.
-			// NO leaves the "without" side of the dialog unset.
+			// NULL leaves the "without" side of the dialog unset.
 			fCalc.setFudosanKakutei(false);	//含めない
 			Calculation.Syotoku fudsyo2 = fCalc.GetAllSyotoku();
 			switch (fudsyo2) {
@@ -208,7 +208,7 @@ namespace KauteiShinkoku {
 					fch.SetKokuhozeiSinai(fk.getKokuhozeiNull());
 					fch.SetNoAllNullSinai();
 					break;
-				case Calculation.Syotoku.NO:
+				case Calculation.Syotoku.NULL:
 					break;
 			}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using utility;
+using static KauteiShinkoku.utility;
 
 namespace KauteiShinkoku
 {

@@ -1,0 +1,53 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+using static KauteiShinkoku.utility;
+
+namespace KauteiShinkoku.Tests
+{
+    public class SetupTests
+    {
+        [Fact]
+        public void EnterWritesTheSettingsAndTheResidentTaxIsRecomputed()
+        {
+            var main = Ui.Start(Ui.Save(Ui.Salary()));
+            string before = Ui.Text(main, "TbJyuminzei");
+            FmSetup shown = null;
+
+            Ui.Answer(() => Ui.Handler(main, "cmndSetup"), (Action<Form>)(f =>
+            {
+                shown = (FmSetup)f;
+                Assert.Equal("6", Ui.Text(f, "TbSiminzei"));
+                Assert.Equal("5,000", Ui.Text(f, "TbJyuminKintowari"));
+                Assert.Equal(13, Ui.Find<DataGridView>(f, "DgbKaigo").RowCount);
+                Ui.Find<TextBox>(f, "TbSiminzei").Text = "8";
+                Ui.Handler(f, "cmndEnter");
+            }));
+
+            Assert.Equal(DataChanged.ChangeEnter, shown.DataChanged);
+            Settings settings = Ui.Field<Settings>(main, "appSettings");
+            Assert.Equal(8m, settings.Siminsei);
+            Assert.NotEqual(before, Ui.Text(main, "TbJyuminzei"));
+        }
+
+        [Fact]
+        public void EmptyRequiredBoxTurnsYellowAndKeepsTheSettings()
+        {
+            var settings = new Settings();
+            var setup = new FmSetup(settings);
+            Ui.Handler(setup, "FmSetup_Load");
+            TextBox kintowari = Ui.Find<TextBox>(setup, "TbJyuminKintowari");
+            kintowari.Text = "";
+            Ui.Find<TextBox>(setup, "TbSiminzei").Text = "8";
+
+            Ui.Handler(setup, "cmndEnter");
+
+            Assert.Equal(Color.Yellow, kintowari.BackColor);
+            Assert.False(setup.IsDisposed);
+            Assert.Equal(5000, settings.JyuminKintowari);
+            Assert.Equal(6m, settings.Siminsei);
+        }
+    }
+}
