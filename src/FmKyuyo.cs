@@ -157,7 +157,10 @@ namespace KauteiShinkoku
             kCalc.setKojyoJisinNull(tmpKojyoJisin[0]);
             kCalc.setKojyoHaiguNull(tmpKojyoHaigu[0]);
             // This reads the total from dKyuyo, which holds the edited value. It runs before
-            // setSettingKyuyo stores dKyuyo into the settings.
+            // setSettingKyuyo stores dKyuyo into the settings, and after the income total is
+            // brought up to date, since the basic deduction is taken from it.
+            kCalc.SyotokuSaikeisani2020();
+            kCalc.CalcSyotokuzei();
             kCalc.CalcKojyoKisoHuyo(dKyuyo.getKyuyoKojyoGokeiNull());
             kCalc.setJyutakuKariireKojyoNull(tmpJyutakuKariireKojyo[0]);
 

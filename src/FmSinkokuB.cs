@@ -134,6 +134,8 @@ namespace KauteiShinkoku
 			setDataGridViewValueYOKO(TATE.HOKEN,YOKO.NEW_NENKIN	,sbKyuyo.getNewKojinNenkinNull());
 			setDataGridViewValueYOKO(TATE.HOKEN,YOKO.OLD_NENKIN	,sbKyuyo.getOldKojinNenkinNull());
 			setDataGridViewValueYOKO(TATE.HOKEN,YOKO.KAIGO		,sbKyuyo.getHokenKaigoNull());	// 介護医療保険料
+			setDataGridViewValueYOKO(TATE.HOKEN,YOKO.JISIN		,bCalc.getKojyoJisinNull());	// 地震保険料
+			setDataGridViewValueYOKO(TATE.HOKEN,YOKO.OLD_TYOKI	,sbKyuyo.getTyokiSongaiNull());	// 旧長期損害保険料
 		}
 
 		private void FmSinkokuB_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)

@@ -61,7 +61,8 @@ namespace KauteiShinkoku
             old2019, // ファイル：2019以前
             oldOK, oldNG, oldNon, oldCancel, // ファイル：旧 OK NG ファイルを保存しない 戻る
             /// <summary>
-            /// This member is never set by changeAskSaveFile, but the callers treat it as a stop.
+            /// The name chosen for a new file holds a year before 2020: nothing is written, and
+            /// the callers treat it as a stop.
             /// </summary>
             newYesOk2019, // ファイル：新 YES OK 2019ファイル
             newYesOkElseOK, // ファイル：新 YES OK 他OK
@@ -152,7 +153,7 @@ namespace KauteiShinkoku
             // Reading the file replaces appSettings with a new object. Every link to appSettings
             // below must be made after this call, or the calculation and the tax screens would
             // keep the default object.
-            if (getSaveFileFullPath()) { readSaveFile(); } // ファイルネームを取得しファイルを計算プロパティに読み込む
+            getSaveFileFullPath(); readSaveFile(); // ファイルネームを取得しファイルを計算プロパティに読み込む
             // The linking and the calculation must stay in this order: link first, then calculate,
             // then show.
             mCalc.SetCalculationSettingAddress(appSettings); // 計算クラスに共通プロパティをリンクする
@@ -366,7 +367,7 @@ namespace KauteiShinkoku
             // in from the current file.
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             this.setFileDialog(null, saveFileDialog1);
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK && !this.checkOldFileMessage(saveFileDialog1.FileName))
             {
                 try
                 {
@@ -1228,6 +1229,11 @@ namespace KauteiShinkoku
                             switch (saveFileDialog1.ShowDialog())
                             {
                                 case DialogResult.OK:
+                                    if (this.checkOldFileMessage(saveFileDialog1.FileName)) // 2019ファイル
+                                    {
+                                        ret = FILE_SAVE.newYesOk2019;
+                                        break;
+                                    }
                                     try
                                     {
                                         this.writeDataToXml(saveFileDialog1.FileName); // ファイルを保存

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -27,7 +28,8 @@ namespace KauteiShinkoku.Tests
             }
             catch (TargetInvocationException e)
             {
-                throw e.InnerException;
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
             }
         }
 
@@ -66,7 +68,9 @@ namespace KauteiShinkoku.Tests
         public static List<string> Answer(Action action, params object[] answers)
         {
             var captions = new List<string>();
-            var answered = new List<Form>();
+            var answered = new List<Form>();     // and the windows open before, which are not its own
+            foreach (Form f in Application.OpenForms)
+                answered.Add(f);
             var timer = new Timer { Interval = 30 };
             timer.Tick += (s, e) =>
             {
@@ -114,12 +118,21 @@ namespace KauteiShinkoku.Tests
             return captions;
         }
 
-        /// <summary>Writes the settings as the program saves them (XmlSerializer, UTF-8).</summary>
-        public static string Save(Settings settings, string name = "tax2025.xml")
+        /// <summary>A path of that name in a new folder of its own.</summary>
+        public static string TempPath(string name)
         {
             string dir = Path.Combine(Path.GetTempPath(), "kautei-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, name);
+            return Path.Combine(dir, name);
+        }
+
+        /// <summary>Where the program keeps the name of the file to reopen.</summary>
+        public static readonly string StartFileIni = AppDomain.CurrentDomain.BaseDirectory + "startfile.ini";
+
+        /// <summary>Writes the settings as the program saves them (XmlSerializer, UTF-8).</summary>
+        public static string Save(Settings settings, string name = "tax2025.xml")
+        {
+            string path = TempPath(name);
             using (var sw = new StreamWriter(path, false, new UTF8Encoding(false)))
             {
                 new XmlSerializer(typeof(Settings)).Serialize(sw, settings);
@@ -137,6 +150,13 @@ namespace KauteiShinkoku.Tests
             var seen = Answer(() => Handler(main, "Main_Load"), DialogResult.OK);
             captions?.AddRange(seen);
             return main;
+        }
+
+        /// <summary>Starts the program with no file to reopen.</summary>
+        public static Main StartNew()
+        {
+            File.Delete(StartFileIni);
+            return Start(null);
         }
 
         /// <summary>A salary earner's settings: 給与 5,000,000 with its slip's figures.</summary>
