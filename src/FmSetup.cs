@@ -109,21 +109,15 @@ namespace KauteiShinkoku
         private void cmndEnter(object sender, EventArgs e)
         {
             bool result = true;
-            for (int i = 0; i < decimalTextBox.Length; i++)
-            {
-                decimalTextBox[i].BGColorWhite();
-            }
-            for (int i = 0; i < intTextBox.Length; i++)
-            {
-                intTextBox[i].BGColorWhite();
-            }
             // 必須の欄が空なら黄色にして画面に残る
             for (int i = 0; i < decimalTextBox.Length; i++)
             {
+                decimalTextBox[i].BGColorWhite();
                 decimalTextBox[i].CheckDecimalNull(ref result);
             }
             for (int i = 0; i < intTextBox.Length; i++)
             {
+                intTextBox[i].BGColorWhite();
                 intTextBox[i].CheckIntNull(ref result);
             }
             if (result)

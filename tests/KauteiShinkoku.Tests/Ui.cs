@@ -44,11 +44,6 @@ namespace KauteiShinkoku.Tests
             return (T)target.GetType().GetField(name, Any).GetValue(target);
         }
 
-        public static void SetField(object target, string name, object value)
-        {
-            target.GetType().GetField(name, Any).SetValue(target, value);
-        }
-
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -127,7 +122,7 @@ namespace KauteiShinkoku.Tests
         }
 
         /// <summary>Where the program keeps the name of the file to reopen.</summary>
-        public static readonly string StartFileIni = AppDomain.CurrentDomain.BaseDirectory + "startfile.ini";
+        static readonly string StartFileIni = AppDomain.CurrentDomain.BaseDirectory + "startfile.ini";
 
         /// <summary>Writes the settings as the program saves them (XmlSerializer, UTF-8).</summary>
         public static string Save(Settings settings, string name = "tax2025.xml")
