@@ -188,7 +188,7 @@ namespace KauteiShinkoku
             {
                 // Closes the window directly; KeyPreview is set in the designer so Escape reaches
                 // the form even when the grid has focus.
-                this.Dispose();
+                this.Close();
             }
         }
 

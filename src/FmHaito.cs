@@ -119,7 +119,7 @@ namespace KauteiShinkoku
             {
                 e.Handled = true;
                 // Escape closes the form without copying anything back, the same as cancel.
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -222,13 +222,13 @@ namespace KauteiShinkoku
             this.hCalc.setHaitoGensenSyoNull(this.tmpHaitoGensenSyo[0]);
             this.hCalc.setHaitoGensenJyuNull(this.tmpHaitoGensenJyu[0]);
 
-            this.Dispose();
+            this.Close();
         }
 
 
         private void cmndCancel(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
 

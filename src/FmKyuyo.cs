@@ -138,7 +138,7 @@ namespace KauteiShinkoku
                 // Marking it handled stops the key from being processed further. Closing here
                 // skips cmndEnter, so every pending edit is dropped.
                 e.Handled = true;
-                Dispose();
+                Close();
             }
         }
 
@@ -171,12 +171,12 @@ namespace KauteiShinkoku
             dKyuyo.setSettingKyuyo();
             dKyuyoElse.setSettingKyuyoFuyo();
 
-            Dispose();
+            Close();
         }
 
         private void cmndCancel(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
         //textbox

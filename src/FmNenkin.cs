@@ -85,13 +85,13 @@ namespace KauteiShinkoku
             if (e.KeyChar == '\x1b') //ESCの入力
             {
                 e.Handled = true;
-                Dispose();
+                Close();
             }
         }
 
         /// <summary>
-        /// Writes this dialog's values into the shared objects before disposing; Cancel and Esc
-        /// dispose without writing, so edits are dropped.
+        /// Writes this dialog's values into the shared objects before closing; Cancel and Esc
+        /// close without writing, so edits are dropped.
         /// </summary>
         private void cmndEnter(Object sender, EventArgs e)
         {
@@ -107,7 +107,7 @@ namespace KauteiShinkoku
             nCalc.setZatuKakutei(CbKakuteiSinkoku.Checked);
             nCalc.setSyotokuZatuNull(tmpSyotokuZatu[0]);
             nCalc.setZatuGensenSyoNull(tmpZatuGensenSyo[0]);
-            Dispose();
+            Close();
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace KauteiShinkoku
 
         private void cmndCancel(Object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
         /// <summary>

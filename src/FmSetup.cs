@@ -101,7 +101,7 @@ namespace KauteiShinkoku
             if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
-                Dispose();
+                Close();
             }
         }
 
@@ -135,14 +135,14 @@ namespace KauteiShinkoku
                 //共通設定に値を返す
                 dJyumin.setSettingJyuminzei();
                 dKokuho.setSettingKokuhozei();
-                Dispose();
+                Close();
             }
         }
 
         //取消
         private void cmndCancel(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
         //変更フラグを立てる

@@ -141,7 +141,7 @@ namespace KauteiShinkoku
 		private void FmSinkokuB_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			if(e.KeyChar==(char)Keys.Escape)
-				this.Dispose();
+				this.Close();
 		}
 
 		/// <summary>

@@ -151,7 +151,7 @@ namespace KauteiShinkoku {
 			// Escape closes the form without saving, like Cancel.
 			if (e.KeyChar == (char)Keys.Escape) {
 				e.Handled = true;
-				Dispose();
+				Close();
 			}
 		}
 		//比較
@@ -250,13 +250,13 @@ namespace KauteiShinkoku {
 			copyDGVZappitoSetting();
 			fCalc.setFudosanKakutei(cbKakuteiSinkoku.Checked);
 			fCalc.setSyotokuFudosanNull(tmpSyotokuFudosan[0]);
-			Dispose();
+			Close();
 		}
 
 		//取消
 		private void cmndCancel(object sender,System.EventArgs e)
 		{
-			Dispose();
+			Close();
 		}
 		//家賃のテキストボックスの内容が変更されたとき
 		private void TbYatin0_TextChanged(object sender,System.EventArgs e)

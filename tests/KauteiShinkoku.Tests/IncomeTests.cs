@@ -28,8 +28,9 @@ namespace KauteiShinkoku.Tests
             {
                 var grid = Ui.Find<DataGridView>(cmp, "DgbHaitoZei");
                 taxes = new[] { (string)grid[1, 0].Value, (string)grid[2, 0].Value };
-                cmp.Dispose();
+                Ui.Call(cmp, "FmCmpHaito_KeyPress", cmp, new KeyPressEventArgs((char)Keys.Escape));
             }));
+            Assert.True(form.Enabled);
             return taxes;
         }
 
@@ -50,6 +51,7 @@ namespace KauteiShinkoku.Tests
                 Ui.Handler(f, "cmndEnter");
             }));
 
+            Assert.True(main.Enabled);
             Assert.Equal(new[] { "172,038", "123,030" }, taxes);
             Assert.Equal("600,000", Ui.Text(main, "TbInFudosan"));
             Assert.Equal("480,000", Ui.Text(main, "TbSyotokuFudosan"));
@@ -78,6 +80,7 @@ namespace KauteiShinkoku.Tests
                 Ui.Handler(f, "cmndEnter");
             }));
 
+            Assert.True(main.Enabled);
             Assert.NotEqual(taxes[0], taxes[1]);
             Assert.Equal("150,000", Ui.Text(main, "TbSyotokuHaito"));
             Assert.Equal("15,000", Ui.Text(main, "TbHaitoKojyo"));
@@ -101,6 +104,7 @@ namespace KauteiShinkoku.Tests
                 Ui.Handler(f, "cmndEnter");
             }));
 
+            Assert.True(main.Enabled);
             Assert.Equal("380,000", Ui.Text(main, "TbKojyoHuyo"));
             Assert.Equal("72,491", Ui.Text(main, "TbAllSyotokuzei"));
             Assert.Equal("27,509", Ui.Text(main, "TbKanpuSyotokuzei"));
@@ -123,6 +127,7 @@ namespace KauteiShinkoku.Tests
                 Ui.Handler(f, "cmndEnter");
             }));
 
+            Assert.True(main.Enabled);
             Assert.Equal(new[] { "0", "2,550" }, taxes);
             Assert.Equal("2,000,000", Ui.Text(main, "TbInZatu"));
             Assert.Equal("900,000", Ui.Text(main, "TbSyotokuZatu"));

@@ -51,7 +51,7 @@ namespace KauteiShinkoku.Tests
             Assert.Equal((int)Age.Over40, Ui.Field<Settings>(main, "appSettings").Age);
         }
 
-        /// <summary>Opens a screen from the main window and reads its grid.</summary>
+        /// <summary>Opens a screen from the main window, reads its grid and leaves it with Esc.</summary>
         static object[,] Screen(Main main, string command, string grid)
         {
             object[,] cells = null;
@@ -62,7 +62,7 @@ namespace KauteiShinkoku.Tests
                 for (int c = 0; c < g.ColumnCount; c++)
                     for (int r = 0; r < g.RowCount; r++)
                         cells[c, r] = g[c, r].Value;
-                f.Hide();
+                Ui.Call(f, f.GetType().Name + "_KeyPress", f, new KeyPressEventArgs((char)Keys.Escape));
             }));
             return cells;
         }
@@ -108,6 +108,7 @@ namespace KauteiShinkoku.Tests
 
             object[,] cells = Screen(main, "cmndSinkokuB", "DgbSinkokuB");
 
+            Assert.True(main.Enabled);
             Assert.Equal("給与", cells[0, 0]);
             Assert.Equal("5,000,000", cells[1, 0]);
             Assert.Equal("100,000", cells[2, 0]);

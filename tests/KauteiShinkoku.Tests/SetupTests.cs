@@ -26,6 +26,7 @@ namespace KauteiShinkoku.Tests
                 Ui.Handler(f, "cmndEnter");
             }));
 
+            Assert.True(main.Enabled);
             Assert.Equal(DataChanged.ChangeEnter, shown.DataChanged);
             Settings settings = Ui.Field<Settings>(main, "appSettings");
             Assert.Equal(8m, settings.Siminsei);
@@ -37,15 +38,18 @@ namespace KauteiShinkoku.Tests
         {
             var settings = new Settings();
             var setup = new FmSetup(settings);
-            Ui.Handler(setup, "FmSetup_Load");
-            TextBox kintowari = Ui.Find<TextBox>(setup, "TbJyuminKintowari");
-            kintowari.Text = "";
-            Ui.Find<TextBox>(setup, "TbSiminzei").Text = "8";
 
-            Ui.Handler(setup, "cmndEnter");
+            Ui.Answer(() => setup.ShowDialog(), (Action<Form>)(f =>
+            {
+                TextBox kintowari = Ui.Find<TextBox>(f, "TbJyuminKintowari");
+                kintowari.Text = "";
+                Ui.Find<TextBox>(f, "TbSiminzei").Text = "8";
+                Ui.Handler(f, "cmndEnter");
+                Assert.Equal(Color.Yellow, kintowari.BackColor);
+                Assert.True(f.Visible);
+                Ui.Handler(f, "cmndCancel");
+            }));
 
-            Assert.Equal(Color.Yellow, kintowari.BackColor);
-            Assert.False(setup.IsDisposed);
             Assert.Equal(5000, settings.JyuminKintowari);
             Assert.Equal(6m, settings.Siminsei);
         }

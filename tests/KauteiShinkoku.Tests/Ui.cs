@@ -136,13 +136,13 @@ namespace KauteiShinkoku.Tests
         }
 
         /// <summary>
-        /// Starts the main window on the given file as Program.Main does, through Main_Load
-        /// with its notice answered.
+        /// Shows the main window on the given file as Program.Main does, its Main_Load notice
+        /// answered.
         /// </summary>
         public static Main Start(string path, List<string> captions = null)
         {
             var main = new Main(path == null ? new string[0] : new[] { path });
-            var seen = Answer(() => Handler(main, "Main_Load"), DialogResult.OK);
+            var seen = Answer(main.Show, DialogResult.OK);
             captions?.AddRange(seen);
             return main;
         }
