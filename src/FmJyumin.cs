@@ -352,10 +352,10 @@ namespace KauteiShinkoku
         /// </summary>
         private void FmJyumin_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // KeyPreview is on, so Escape reaches the form even while the grid has focus. Hide
-            // keeps the instance and its computed values.
+            // KeyPreview is on, so Escape reaches the form even while the grid has focus. Close on
+            // a modal window hides it without disposing it, so the instance and its computed values stay.
             if (e.KeyChar == (char)Keys.Escape) {
-                Hide();
+                Close();
             }
         }
 

@@ -161,7 +161,7 @@ namespace KauteiShinkoku {
         }
         private void FmKokuho_KeyPress(object sender, KeyPressEventArgs e) {
             if(e.KeyChar == (char)Keys.Escape) {
-                this.Hide();
+                this.Close();
             }
         }
         private void FmKokuho_Shown(object sender, EventArgs e) {

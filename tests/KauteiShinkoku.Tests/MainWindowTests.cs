@@ -64,6 +64,7 @@ namespace KauteiShinkoku.Tests
                         cells[c, r] = g[c, r].Value;
                 Ui.Call(f, f.GetType().Name + "_KeyPress", f, new KeyPressEventArgs((char)Keys.Escape));
             }));
+            Assert.True(main.Enabled);
             return cells;
         }
 
@@ -79,6 +80,7 @@ namespace KauteiShinkoku.Tests
             Assert.Equal("10,000", cells[5, 5]);        // 均等割, two heads
             Assert.Equal("217,500", cells[5, 6]);       // 住民税
             Assert.Equal("217,500", Ui.Text(main, "TbJyuminzei"));
+            Assert.Equal("217,500", Screen(main, "cmndJyuminZei", "DgbJyumin")[5, 6]);
         }
 
         [Theory]
@@ -108,7 +110,6 @@ namespace KauteiShinkoku.Tests
 
             object[,] cells = Screen(main, "cmndSinkokuB", "DgbSinkokuB");
 
-            Assert.True(main.Enabled);
             Assert.Equal("給与", cells[0, 0]);
             Assert.Equal("5,000,000", cells[1, 0]);
             Assert.Equal("100,000", cells[2, 0]);
