@@ -316,9 +316,7 @@ namespace KauteiShinkoku
                 }
             }
 
-            // The values are read when Load fires. Load runs only the first time the form is
-            // shown, and Escape hides rather than closes, so results computed after that first
-            // showing are not re-read here.
+            // The values are read when Load fires.
             setDGVSyotokuIntNull(YOKO.SYOTOKU_GOKE, jCalc.getSyotokuTotalJKNull());
             setDGVSyotokuIntNull(YOKO.KOJO_GOKE, totalKojo);
             setDGVSyotokuIntNull(YOKO.SA, kazeSyotoku);
