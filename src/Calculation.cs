@@ -738,10 +738,10 @@ namespace KauteiShinkoku
                 {
                     for (pad = 0; pad < syunyuZatu65.Length; pad++)
                     {
-                        // Both conditions use strict less-than. Rows are grouped by other-income
-                        // band, then ascending pension band, and the first row satisfying both
-                        // wins. Other income of exactly 10,000,000 falls in the 20M group.
-                        if (total < syunyuZatu65[pad].TotalSyotoku && syunyu < syunyuZatu65[pad].SyunyuKubun)
+                        // Other income is matched up to and including the band's limit, pension
+                        // income strictly below it. Rows are grouped by other-income band, then
+                        // ascending pension band, and the first row satisfying both wins.
+                        if (total <= syunyuZatu65[pad].TotalSyotoku && syunyu < syunyuZatu65[pad].SyunyuKubun)
                         {
                             result = syunyuZatu65[pad].Exec(syunyu);
                             // A negative result, from a pension below the band's deduction, is
@@ -758,7 +758,7 @@ namespace KauteiShinkoku
                 {
                     for (pad = 0; pad < syunyuZatu.Length; pad++)
                     {
-                        if (total < syunyuZatu[pad].TotalSyotoku && syunyu < syunyuZatu[pad].SyunyuKubun)
+                        if (total <= syunyuZatu[pad].TotalSyotoku && syunyu < syunyuZatu[pad].SyunyuKubun)
                         {
                             result = syunyuZatu[pad].Exec(syunyu);
                             if (result < 0)
@@ -1059,7 +1059,8 @@ namespace KauteiShinkoku
                 }
             }
             int nenkin = (syotokuZatu != null ? (int)syotokuZatu : 0);
-            int kyuyoSyotoku = (syotokuKyuyo != null ? (int)syotokuKyuyo : 0);
+            // Salary income before any adjustment, so that every run starts from the same value.
+            int kyuyoSyotoku = CalcKyuyoSyotoku(cSetting.InKyuyo, TyoseiKojo.Non) ?? 0;
             // ② 給与所得と公的年金等に係る雑所得の両方がある人
             if (nenkin > 0 && zatuKakutei && kyuyoSyotoku > 0)
             {

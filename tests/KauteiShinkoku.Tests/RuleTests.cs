@@ -79,6 +79,18 @@ namespace KauteiShinkoku.Tests
             Assert.Equal(1, calc.getKyuyoSyunyuKubunNull());
         }
 
+        [Fact]
+        public void SmallSalaryWithAPensionKeepsItsAdjustmentOnEveryRecalculation()
+        {
+            var settings = new Settings { InKyuyo = 700000, SyotokuKyuyo = 50000, InZatu = 2000000, SyotokuZatu = 900000, Age = (int)Age.Over65 };
+
+            Calculation calc = Calc(settings);
+            calc.SyotokuSaikeisani2020();
+
+            Assert.Equal(0, calc.getSyotokuKyuyoNull());   // 50,000 less its 50,000 adjustment
+            Assert.Equal(2, calc.getKyuyoSyunyuKubunNull());
+        }
+
         [Theory]
         [InlineData(Age.Under39, 500000, 0)]
         [InlineData(Age.Under39, 1000000, 400000)]
