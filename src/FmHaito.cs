@@ -201,6 +201,9 @@ namespace KauteiShinkoku
             this.hCalc.setHaitoGensenSyoNull(d_keep_gensS);
 
             l.ShowDialog(this);
+            l.Dispose();
+            k.Dispose();
+            j.Dispose();
         }
 
 

@@ -194,6 +194,9 @@ namespace KauteiShinkoku
             nCalc.setSyotokuZatuNull(zatuIppanValue);          // //
             nCalc.setZatuGensenSyoNull(zatuGensenSyoValue);    // //
             fmCmp.ShowDialog(this);
+            fmCmp.Dispose();
+            fmKokuho.Dispose();
+            fmJyumin.Dispose();
         }
 
         private void cmndCancel(Object sender, EventArgs e)

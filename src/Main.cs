@@ -930,7 +930,7 @@ namespace KauteiShinkoku
         private void readXml2andCopySetting()
         {
             // The flag is cleared before the read, so a failing dataset file is tried only once
-            // for each load. Errors are dropped, and the income lists keep whatever state they
+            // for each load. An error is shown, and the income lists keep whatever state they
             // had.
             if (this.appSettings.ReqXml2Read) // xml読み出し要求が有る時処理をする
             {
@@ -947,7 +947,7 @@ namespace KauteiShinkoku
                 }
                 catch (Exception exc)
                 {
-                    string txt = exc.Message;
+                    MessageBox.Show(exc.Message, "ファイルのロードに失敗しました", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

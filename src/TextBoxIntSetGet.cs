@@ -32,8 +32,8 @@ namespace KauteiShinkoku {
 		}
 
 		/// <summary>
-		/// The handler is detached around the write so filling the box does not fire it. The first
-		/// call only records that it will be attached, since nothing is attached yet.
+		/// The handler is detached around the write so filling the box does not fire it. Until it is
+		/// first attached, here or in getValue, there is nothing to detach.
 		/// </summary>
 		public virtual void setValue() {
 			if (eventFunction != null) {
@@ -73,6 +73,7 @@ namespace KauteiShinkoku {
 			}
 			if (eventFunction != null) {
 				tb.TextChanged += eventFunction;
+				setEventFunc = true;
 			}
 		}
 	}

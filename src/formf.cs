@@ -217,6 +217,9 @@ namespace KauteiShinkoku {
 			fCalc.setSyotokuFudosanNull(orgSyotokuFudosan);
 			//出力
 			fch.ShowDialog(this);
+			fch.Dispose();
+			fk.Dispose();
+			fj.Dispose();
 		}
 		//決定
 		private void cmndEnter(object sender,System.EventArgs e)

@@ -10,7 +10,9 @@ namespace KauteiShinkoku.Tests
         [Fact]
         public void LoadRecomputesAndImportsTheListsOfAnOldDatasetFile()
         {
-            string path = Ui.Save(Ui.Salary());
+            Settings file = Ui.Salary();
+            file.ReqXml2Read = true;    // a file that keeps its lists in a dataset file beside it
+            string path = Ui.Save(file);
             var old = new DsSyuzenhi();
             old.DtSyuzenhi.Rows.Add(true, "屋根", 100000);
             old.DtZappi.Rows.Add(true, "電気", 40000, (short)50);
@@ -18,8 +20,10 @@ namespace KauteiShinkoku.Tests
             old.WriteXml(path + "2");
             var main = Ui.StartNew();
 
+            var failed = Ui.Answer(() => Ui.Handler(main, "cmndFileLoad"), Ui.Save(file), DialogResult.OK);
             var captions = Ui.Answer(() => Ui.Handler(main, "cmndFileLoad"), path);
 
+            Assert.Equal("ファイルのロードに失敗しました", failed[1]);
             Assert.Single(captions);
             Assert.Equal("3,560,000", Ui.Text(main, "TbSyotokuKyuyo"));
             Settings settings = Ui.Field<Settings>(main, "appSettings");

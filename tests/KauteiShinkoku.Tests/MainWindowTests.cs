@@ -80,7 +80,8 @@ namespace KauteiShinkoku.Tests
             Assert.Equal("10,000", cells[5, 5]);        // 均等割, two heads
             Assert.Equal("217,500", cells[5, 6]);       // 住民税
             Assert.Equal("217,500", Ui.Text(main, "TbJyuminzei"));
-            Assert.Equal("217,500", Screen(main, "cmndJyuminZei", "DgbJyumin")[5, 6]);
+            Ui.Find<TextBox>(main, "TbKojyoIryo").Text = "100000";
+            Assert.Equal("205,000", Screen(main, "cmndJyuminZei", "DgbJyumin")[5, 6]);
         }
 
         [Theory]

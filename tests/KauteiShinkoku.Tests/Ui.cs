@@ -157,7 +157,7 @@ namespace KauteiShinkoku.Tests
         /// <summary>A salary earner's settings: 給与 5,000,000 with its slip's figures.</summary>
         public static Settings Salary()
         {
-            return new Settings { InKyuyo = 5000000, SyotokuKyuyo = 3560000, KyuyoGensenTyo = 100000, KojyoSyakai = 700000 };
+            return new Settings { InKyuyo = 5000000, SyotokuKyuyo = 3560000, KyuyoGensenTyo = 100000, KojyoSyakai = 700000, ReqXml2Read = false };
         }
     }
 }
