@@ -209,12 +209,12 @@ namespace KauteiShinkoku
         /// Kiso column. Rows must ascend.
         /// </summary>
         private int[,] KISO_KOJO =
-            { {SYOTOKU_1_320_000, KISO_950_000, 430000, 430000},
-            {SYOTOKU_3_360_000, KISO_880_000, 430000, 430000},
-            {SYOTOKU_4_890_000, KISO_680_000, 430000, 430000},
-            {SYOTOKU_6_550_000, KISO_630_000, 430000, 430000},
-            {SYOTOKU_23_500_000, KISO_580_000, 430000, 430000},
-            {SYOTOKU_24_000_000, KISO_480_000, 430000, 430000},
+            { {SYOTOKU_1_320_000, KISO_950_000, KISO_430_000, KISO_430_000},
+            {SYOTOKU_3_360_000, KISO_880_000, KISO_430_000, KISO_430_000},
+            {SYOTOKU_4_890_000, KISO_680_000, KISO_430_000, KISO_430_000},
+            {SYOTOKU_6_550_000, KISO_630_000, KISO_430_000, KISO_430_000},
+            {SYOTOKU_23_500_000, KISO_580_000, KISO_430_000, KISO_430_000},
+            {SYOTOKU_24_000_000, KISO_480_000, KISO_430_000, KISO_430_000},
             {SYOTOKU_24_500_000, KISO_320_000, KISO_290_000, KISO_290_000},
             {SYOTOKU_25_000_000, KISO_160_000, KISO_150_000, KISO_150_000},
             {int.MaxValue,  0, 0, 0} };
@@ -712,7 +712,7 @@ namespace KauteiShinkoku
         {
             // This equals a flat 1,950,000 deduction, with no floor. The band starts at 8,500,000,
             // so the result stays positive.
-            return kyuyo - 1950000;
+            return kyuyo - KOJO_1_950_000;
         }
 
         private int getDivide4Truncate100(int value)
@@ -1387,9 +1387,8 @@ namespace KauteiShinkoku
             decimal ritu = zeiritu;
             if (hukkoTokubetu)
             {
-                // The literal matches HUKKO_TOKUBETU_1 and applies the 2.1% surtax to a rate, e.g.
-                // 0.2 becomes 0.2042.
-                ritu = zeiritu * 1.021M;
+                // Applies the 2.1% surtax to a rate, e.g. 0.2 becomes 0.2042.
+                ritu = zeiritu * HUKKO_TOKUBETU_1;
             }
             return ritu;
         }

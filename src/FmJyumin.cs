@@ -152,7 +152,7 @@ namespace KauteiShinkoku
             {IN_10_000_000, HAIGU_1_330_000, HAIGU_10_000 },
             {IN_10_000_000, int.MaxValue, 0  },
 
-            {int.MaxValue, 480_000, 0  },
+            {int.MaxValue, HAIGU_480_000, 0  },
             {int.MaxValue, HAIGU_1_000_000, 0  },
             {int.MaxValue, HAIGU_1_050_000, 0  },
             {int.MaxValue, HAIGU_1_100_000, 0  },
@@ -196,8 +196,8 @@ namespace KauteiShinkoku
             {IN_10_000_000, HAIGU_550_000, TYOSE_10_000  },
             {IN_10_000_000, int.MaxValue, 0 },
 
-            {int.MaxValue, 500_000, 0 },
-            {int.MaxValue, 550_000, 0 },
+            {int.MaxValue, HAIGU_500_000, 0 },
+            {int.MaxValue, HAIGU_550_000, 0 },
             {int.MaxValue, int.MaxValue, 0 },
         };
 
@@ -244,8 +244,8 @@ namespace KauteiShinkoku
         /// and 0.006.
         /// </summary>
         private haitoKojoZeiritu[] haito_zeiritu = new haitoKojoZeiritu[] {
-            new haitoKojoZeiritu(IN_10_000_000, 0.016M, 0.012M),
-            new haitoKojoZeiritu(int.MaxValue, 0.008M, 0.006M)
+            new haitoKojoZeiritu(IN_10_000_000, HAITO_0_016, HAITO_0_012),
+            new haitoKojoZeiritu(int.MaxValue, HAITO_0_008, HAITO_0_006)
         };
 
         /// <summary> 住民税データ </summary>
@@ -703,7 +703,7 @@ namespace KauteiShinkoku
             {
                 // 寡婦 (年間26万円)
                 case utility.OwnSpec.Kafu:
-                    kojoTotal = 260_000;
+                    kojoTotal = HUYO_260_000;
                     break;
 
                 // ひとり親 (年間30万円)
@@ -823,7 +823,7 @@ namespace KauteiShinkoku
             // both adjustment credits stay null and are counted as 0 in calc100Kirisute.
             if (kazeSyotoku <= IN_25_000_000) {
 
-                int jogenKojo = 50_000;   // 基礎の上限額 ※ハードコード
+                int jogenKojo = TYOSE_50_000;   // 基礎の上限額
 
                 utility.PartnerSpec haiguKubun = jKyuyoElse.getHaiguSpec();
 
@@ -857,13 +857,13 @@ namespace KauteiShinkoku
                 // 扶養情報を追加
                 utility.OwnSpec honninKubun = jKyuyoElse.getHonninSpec();
 
-                // 本人区分による加算額 ※ハードコード
+                // 本人区分による加算額
                 switch (honninKubun)
                 {
                     case utility.OwnSpec.Hitorioya:
                     case utility.OwnSpec.Kafu:
                     case utility.OwnSpec.Student:
-                        jogenKojo += 10_000;
+                        jogenKojo += TYOSE_10_000;
                         break;
 
                     case utility.OwnSpec.Normal:
@@ -874,13 +874,13 @@ namespace KauteiShinkoku
                 // 一般扶養の控除額追加
                 jogenKojo = jogenKojo
                 //  一般扶養親族          (年間5万円)
-                + 50_000 * jKyuyoElse.getNumFuyoIppan()
+                + TYOSE_50_000 * jKyuyoElse.getNumFuyoIppan()
 
                 //  特定扶養親族          (年間18万円)
-                + 180_000 * jKyuyoElse.getNumFuyoTokutei()
+                + TYOSE_180_000 * jKyuyoElse.getNumFuyoTokutei()
 
                 //  老人扶養親族(非同居)   (年間13万円)
-                + 130_000 * jKyuyoElse.getNumFuyoDoParent()
+                + TYOSE_130_000 * jKyuyoElse.getNumFuyoDoParent()
 
                 //  老人扶養親族(同居)     (年間10万円)
                 + TYOSE_100_000 * jKyuyoElse.getNumFuyoBeParent()
@@ -892,7 +892,7 @@ namespace KauteiShinkoku
                 + TYOSE_100_000 * jKyuyoElse.getNumSyogaiToku()
 
                 //  同居特別障害者         (年間22万円)
-                + 220_000 * jKyuyoElse.getNumSyogaiDoToku();
+                + TYOSE_220_000 * jKyuyoElse.getNumSyogaiDoToku();
 
                 // 住民税用
                 int value = kazeSyotoku.GetValueOrDefault();
@@ -911,8 +911,8 @@ namespace KauteiShinkoku
                     jogenKojo -= value - IN_2_000_000;
 
                     // 下限を超えていた場合
-                    if (jogenKojo < 50_000) {
-                        jogenKojo = 50_000;
+                    if (jogenKojo < TYOSE_50_000) {
+                        jogenKojo = TYOSE_50_000;
                     }
                 }
 

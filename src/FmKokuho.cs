@@ -193,9 +193,7 @@ namespace KauteiShinkoku {
             dgbTool.SetDGVPositiveIntNull(DgbKokuho, (int)tate, (int)yoko, value);
         }
         private void setDGVByodoIntNullBool(TATE tate, int? value) {
-            // Column index 2 here is the flat per-household row (YOKO.BYODOWARI), passed as a raw
-            // number.
-            dgbTool.SetDGVPositiveIntNullBool(DgbKokuho, (int)tate, 2, value, kSetup.getKokuminKenko());
+            dgbTool.SetDGVPositiveIntNullBool(DgbKokuho, (int)tate, (int)YOKO.BYODOWARI, value, kSetup.getKokuminKenko());
         }
         public int? getKokuhozeiNull() {
             return kokuhozei;

@@ -331,9 +331,8 @@ namespace KauteiShinkoku
             dataKyuYoElse.DataKyuyoElseSettingAddress(nSetting);
             // ---- 全員の経済控除
             int nenkinKojo = sikyu_2 / 4 + NKOJO_65_000;
-            // An age value of 2 or more takes the higher floor of 260,000; anything lower takes
-            // 180,000.
-            if ((int)nCalc.getAge() >= 2)
+            // Over65 and above take the higher floor of 260,000; anything lower takes 180,000.
+            if (nCalc.getAge() >= utility.Age.Over65)
             {
                 if (nenkinKojo < NKOJO_130_000) // 現実の控除は（５％の計算も入れて）263.996万円
                 {

@@ -5,10 +5,7 @@ namespace KauteiShinkoku {
 		public const int DATASET_MAX = 1000;
 
 
-		/// <summary>
-		/// Equals int.MaxValue.
-		/// </summary>
-		public const int MaxData = 2147483647;
+		public const int MaxData = int.MaxValue;
 
 		public enum DataChanged : int {
 			NoChanged = 0,
