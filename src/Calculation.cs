@@ -1152,11 +1152,7 @@ namespace KauteiShinkoku
                 int? res;
                 // This derives the dependant deduction as what remains of a total deduction after
                 // removing spouse, social insurance, small-business, earthquake and basic amounts.
-                // The tmp chain propagates null, though the input is non-null here.
-                int? tmp = kyuyo_kojo_gokei - kojyoHaigu;
-                int? tmp2 = tmp - kojyoSyakai;
-                int? tmp3 = tmp2 - kojyoSeme;
-                int? work = tmp3 - kojyoJisin;
+                int? work = kyuyo_kojo_gokei - kojyoHaigu - kojyoSyakai - kojyoSeme - kojyoJisin;
 
                 if (work != null && kojyoKiso != null)
                 {

@@ -86,7 +86,7 @@ namespace KauteiShinkoku
         public int GetDGVPositiveInt0(DataGridView dgv, int tate, int yoko)
         {
             int? value = GetDGVPositiveIntNull(dgv, tate, yoko);
-            return value.GetValueOrDefault(); ;
+            return value.GetValueOrDefault();
         }
         /// <summary>
         /// Re-reads and rewrites the cell so typed input such as "1234" is shown as "1,234", and

@@ -164,19 +164,13 @@ namespace KauteiShinkoku
             // choice, as a non-negative amount; equal totals put 0 under SINAI.
             if ((allNullSuru == false) && (allNullSinai == false))
             {
-                TATE num1;
-                YOKO num2;
                 if (iGokeiSuru > iGokeiSinai)
                 {
-                    num1 = TATE.SURU; 
-                    num2 = YOKO.SA;
-                    setDataGridViewValue(num1, num2, iGokeiSuru - iGokeiSinai);
+                    setDataGridViewValue(TATE.SURU, YOKO.SA, iGokeiSuru - iGokeiSinai);
                 }
                 else
                 {
-                    num1 = TATE.SINAI;
-                    num2 = YOKO.SA;
-                    setDataGridViewValue(num1, num2, iGokeiSinai - iGokeiSuru);
+                    setDataGridViewValue(TATE.SINAI, YOKO.SA, iGokeiSinai - iGokeiSuru);
                 }
             }
 

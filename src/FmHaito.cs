@@ -177,9 +177,9 @@ namespace KauteiShinkoku
                 // added to the computed tax. For example, a computed tax of 30000 plus 1500
                 // withheld gives 31500. A result is set only if either part is known.
                 if (this.hCalc.getAllSyotokuzeiNull().HasValue || this.hCalc.getHaitoGensenSyoNull().HasValue)
-                    l.SetSyotokuzeiSinai(new int?(this.hCalc.getAllSyotokuzei0() + this.hCalc.getHaitoGensenSyo0()));
+                    l.SetSyotokuzeiSinai(this.hCalc.getAllSyotokuzei0() + this.hCalc.getHaitoGensenSyo0());
                 if (j.getJyuminzeiNull().HasValue || this.hCalc.getHaitoGensenJyuNull().HasValue)
-                    l.SetJuminzeiSinai(new int?(j.getJyuminzei0() + this.hCalc.getHaitoGensenJyu0()));
+                    l.SetJuminzeiSinai(j.getJyuminzei0() + this.hCalc.getHaitoGensenJyu0());
                 l.SetKokuhozeiSinai(k.getKokuhozeiNull());
                 l.SetNoAllNullSinai();
             }
@@ -251,10 +251,10 @@ namespace KauteiShinkoku
                 // The cast to int? drops the fraction. With a rate of 0.15, an amount of 10001
                 // gives 1500.15, which becomes 1500. The rate used is whatever AddHukkoTokubetu
                 // returns for 0.15.
-                this.tmpHaitoGensenSyo[0] = (int?)((decimal)ho * d_syo);
+                this.tmpHaitoGensenSyo[0] = (int?)(ho * d_syo);
                 
                 // With 10001 the resident tax is 500.05, which becomes 500.
-                this.tmpHaitoGensenJyu[0] = (int?)((decimal)ho * JYUMIN_ZEI);
+                this.tmpHaitoGensenJyu[0] = (int?)(ho * JYUMIN_ZEI);
             }
             else
             {

@@ -776,11 +776,11 @@ namespace KauteiShinkoku
                 decimal siminZeiritu = jSetup.getSiminzei0() * 0.01M;
                 // The setting holds a percentage, so it is scaled by 0.01. The cast to int drops
                 // any fraction of a yen.
-                siminzeiKojomaeSyotokuwari = (int)((decimal)value * siminZeiritu);
+                siminzeiKojomaeSyotokuwari = (int)(value * siminZeiritu);
 
                 // 県民税 課税所得金額×県民税率
                 decimal kenminZeiritu = jSetup.getKenminzei0() * 0.01M;
-                kenminzeiKojomaeSyotokuwari = (int)((decimal)value * kenminZeiritu);
+                kenminzeiKojomaeSyotokuwari = (int)(value * kenminZeiritu);
             }
             else {
                 // Income at or below deductions leaves zero rather than negative values, so later

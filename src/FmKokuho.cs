@@ -368,9 +368,8 @@ namespace KauteiShinkoku {
 
         private void calcKokiKoresyaIryo() {
             if (santeiKiso > 0) {
-                // The decimal cast keeps the rate multiplication exact; the final int cast
-                // truncates toward zero.
-                kokiHokenSyotokuwari = (int)((decimal)santeiKiso * kSetup.getKokiIryoRitu0() / 100.0M);
+                // The int cast truncates toward zero.
+                kokiHokenSyotokuwari = (int)(santeiKiso * kSetup.getKokiIryoRitu0() / 100.0M);
             } else {
                 kokiHokenSyotokuwari = 0;
             }
@@ -408,7 +407,7 @@ namespace KauteiShinkoku {
         /// <param name="member">均等割対象者数</param>
         private void calcKokuhoIryo(int member) {
             decimal wari = kSetup.getKokuhoIryozei0() / 100.0M;
-            this.syotokuIryo = (int)((decimal)santeiKiso * wari);
+            this.syotokuIryo = (int)(santeiKiso * wari);
             this.kintoIryo = kSetup.getKokuhoIryoKinto0() * member;
             this.totalIryo = syotokuIryo + kintoIryo + kSetup.getKokuhoIryoSetai0();
             // Integer division then multiplication drops everything below 100 before the cap is
@@ -425,7 +424,7 @@ namespace KauteiShinkoku {
         /// <param name="member">均等割対象者数</param>
         private void calcKokuhoKokiKoreSien(int member) {
             decimal wari = kSetup.getKokuhoKokizei0() / 100.0M;
-            this.syotokuKoki = (int)((decimal)santeiKiso * wari);
+            this.syotokuKoki = (int)(santeiKiso * wari);
             this.kintoKoki = kSetup.getKokuhoKokukinto0() * member;
             this.totalKoki = syotokuKoki + kintoKoki + kSetup.getKokuhoKokiSetai0();
             this.totalKoki /= 100;
@@ -440,7 +439,7 @@ namespace KauteiShinkoku {
         /// <param name="member">均等割対象者数</param>
         private void calcKaigoKyuhu(int member) {
             decimal wari = kSetup.getKokuhoKaigozei0() / 100.0M;
-            this.syotokuKaigo = (int)((decimal)santeiKiso * wari);
+            this.syotokuKaigo = (int)(santeiKiso * wari);
             this.kintoKaigo = kSetup.getKokuhoKaigokinto0() * member;
             this.totalKaigo =
                 syotokuKaigo + kintoKaigo + kSetup.getKokuhoKaigoSetai0();

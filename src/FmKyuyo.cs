@@ -397,9 +397,8 @@ namespace KauteiShinkoku
         {
             for (int i = 0; i < NumUD.Length; i++)
             {
-                // The getter's result is cast to decimal for the spinner. A stored count outside
-                // the spinner's range throws here during Load.
-                NumUD[i].Nud.Value = (decimal)NumUD[i].GetFuntion();
+                // A stored count outside the spinner's range throws here during Load.
+                NumUD[i].Nud.Value = NumUD[i].GetFuntion();
             }
         }
 

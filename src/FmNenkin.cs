@@ -10,8 +10,8 @@ namespace KauteiShinkoku
         /// cmndEnter promotes Changed to ChangeEnter for the caller to read.
         /// </summary>
         public utility.DataChanged DataChanged;
-        private const decimal ROREI_ZEI = (decimal)0.05;
-        private const decimal KIGYO_ZEI = (decimal)0.075;
+        private const decimal ROREI_ZEI = 0.05M;
+        private const decimal KIGYO_ZEI = 0.075M;
         private int kokuhoZei;
         private HaitoTextBoxInt[] intTextBox;
         private Settings nSetting;
@@ -382,7 +382,7 @@ namespace KauteiShinkoku
                 int sikyu_12 = (int)inKigyoNenkin[0] / 6; // 月額
                 // Unlike the first pension, no deduction is subtracted: the whole payment is taxed
                 // at the surtaxed rate, truncated, then times six.
-                int zeigaku = (int)((decimal)sikyu_12 * HUKKO_ZEI);
+                int zeigaku = (int)(sikyu_12 * HUKKO_ZEI);
                 kigyoNenkGensenSyo[0] = zeigaku * 6;
             }
             else

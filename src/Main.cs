@@ -201,9 +201,8 @@ namespace KauteiShinkoku
                             ret = true;
                         }
                     }
-                    catch (Exception exc)
+                    catch (Exception)
                     {
-                        string txt = exc.Message;
                         // ファイル検索
                         OpenFileDialog openFileDialog1 = new OpenFileDialog();
                         this.setFileDialog(openFileDialog1);
@@ -1048,8 +1047,7 @@ namespace KauteiShinkoku
                         // The column holds a short. A boxed short must be unboxed as short before
                         // it is widened; casting it straight to int? would throw
                         // InvalidCastException.
-                        short tmp = (short)this.dsSyuzenhi.DtZappi[ixRowZappi][(int)TATE_ZAPPI.ALLOCATION];
-                        this.appSettings.DsFudZappi[ix].Percent = (int?)tmp;
+                        this.appSettings.DsFudZappi[ix].Percent = (short)this.dsSyuzenhi.DtZappi[ixRowZappi][(int)TATE_ZAPPI.ALLOCATION];
                     }
 
                     ixRowZappi += 1;
@@ -1351,9 +1349,8 @@ namespace KauteiShinkoku
                     sw.WriteLine(startFileIni);
                 }
             }
-            catch (Exception exc)
+            catch (Exception)
             {
-                string txt = exc.Message;
             }
         }
     }

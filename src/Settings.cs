@@ -428,10 +428,8 @@ namespace KauteiShinkoku
 
         private void NonDataToNullSetup()
         {
-            // This local has the same value as the class constant. The decimal rate fields below
-            // are compared against it after it is converted to decimal.
-            int NonData = int.MinValue;
-
+            // The decimal rate fields below are compared against NonData after it is converted to
+            // decimal.
             if (KyuyoKojyoGokei == NonData)
                 KyuyoKojyoGokei = null;
             if (HaiguSyotoku == NonData)

@@ -110,7 +110,7 @@ namespace KauteiShinkoku
         {
             int? value = GetTBIntNull(tb);
 
-            return (int)(value ?? 0);
+            return value ?? 0;
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace KauteiShinkoku
         {
             decimal? value = GetTBDecimalNull(tb);
 
-            return (decimal)(value ?? 0);
+            return value ?? 0;
         }
 
         /// <summary>
