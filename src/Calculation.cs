@@ -150,9 +150,9 @@ namespace KauteiShinkoku
         {
             public int syunyu_kubun;
             public getSyotoku exec;
-            public syunyuFunc(int a, getSyotoku func)
+            public syunyuFunc(int kubun, getSyotoku func)
             {
-                syunyu_kubun = a;
+                syunyu_kubun = kubun;
                 exec = func;
             }
         }
@@ -164,10 +164,10 @@ namespace KauteiShinkoku
             public int TotalSyotoku;
             public int SyunyuKubun;
             public getZSyotoku Exec;
-            public ZsyunyuFunc(int syotoku, int a, getZSyotoku func)
+            public ZsyunyuFunc(int syotoku, int kubun, getZSyotoku func)
             {
                 TotalSyotoku = syotoku;
-                SyunyuKubun = a;
+                SyunyuKubun = kubun;
                 Exec = func;
             }
         }
@@ -693,13 +693,13 @@ namespace KauteiShinkoku
         {
             // The base is salary/4 truncated to thousands, then times 4, so 2.8 = 4 * 0.7. Salary
             // of 2,000,000 gives 500,000 * 28 / 10 - 80,000 = 1,320,000.
-            return getDivide4Truncate100(kyuyo) * 28 / 10 - 80000;
+            return getDivide4Truncate1000(kyuyo) * 28 / 10 - 80000;
         }
         private int getKyuyoSyotoku3_600_000to6_599_999(int kyuyo)
         {
             // This uses the same quartering as the band above, with 3.2 = 4 * 0.8. Salary of
             // 4,000,000 gives 1,000,000 * 32 / 10 - 440,000 = 2,760,000.
-            return getDivide4Truncate100(kyuyo) * 32 / 10 - 440000;
+            return getDivide4Truncate1000(kyuyo) * 32 / 10 - 440000;
         }
         private int getKyuyoSyotoku6_600_000to8_499_999(int kyuyo)
         {
@@ -715,7 +715,7 @@ namespace KauteiShinkoku
             return kyuyo - KOJO_1_950_000;
         }
 
-        private int getDivide4Truncate100(int value)
+        private int getDivide4Truncate1000(int value)
         {
             // Truncates the quarter to whole thousands, e.g. 2,001,999 / 4 = 500,499, which
             // becomes 500,000.
@@ -724,7 +724,7 @@ namespace KauteiShinkoku
 
         public int? CalcZatuSyotoku(int? in_zatu_null)
         {
-            int pad;
+            int i;
 
             int total = nenkinIgaiSyotoku == null ? 0 : (int)nenkinIgaiSyotoku;
             int? result = null;
@@ -736,14 +736,14 @@ namespace KauteiShinkoku
                 // the over-65 table.
                 if (getAge() >= Age.Over65)
                 {
-                    for (pad = 0; pad < syunyuZatu65.Length; pad++)
+                    for (i = 0; i < syunyuZatu65.Length; i++)
                     {
                         // Other income is matched up to and including the band's limit, pension
                         // income strictly below it. Rows are grouped by other-income band, then
                         // ascending pension band, and the first row satisfying both wins.
-                        if (total <= syunyuZatu65[pad].TotalSyotoku && syunyu < syunyuZatu65[pad].SyunyuKubun)
+                        if (total <= syunyuZatu65[i].TotalSyotoku && syunyu < syunyuZatu65[i].SyunyuKubun)
                         {
-                            result = syunyuZatu65[pad].Exec(syunyu);
+                            result = syunyuZatu65[i].Exec(syunyu);
                             // A negative result, from a pension below the band's deduction, is
                             // floored at 0, so pension income is never negative.
                             if (result < 0)
@@ -756,11 +756,11 @@ namespace KauteiShinkoku
                 }
                 else
                 {
-                    for (pad = 0; pad < syunyuZatu.Length; pad++)
+                    for (i = 0; i < syunyuZatu.Length; i++)
                     {
-                        if (total <= syunyuZatu[pad].TotalSyotoku && syunyu < syunyuZatu[pad].SyunyuKubun)
+                        if (total <= syunyuZatu[i].TotalSyotoku && syunyu < syunyuZatu[i].SyunyuKubun)
                         {
-                            result = syunyuZatu[pad].Exec(syunyu);
+                            result = syunyuZatu[i].Exec(syunyu);
                             if (result < 0)
                             {
                                 result = 0;
@@ -1041,18 +1041,18 @@ namespace KauteiShinkoku
             {
                 if (cKyuyoElse.getNumSyogaiToku() > 0 || cKyuyoElse.getNumFuyoIppan() > 0 || cKyuyoElse.getNumFuyoTokutei() > 0)
                 {
-                    int num;
+                    int kyuyoOver;
                     if (kyuyo > TOTALIN_10_000_000)
                     {
-                        num = 1500000;
+                        kyuyoOver = 1500000;
                     }
                     else
                     {
-                        num = kyuyo - IN_8_500_000;
+                        kyuyoOver = kyuyo - IN_8_500_000;
                     }
                     // The deduction is 10% of salary over 8.5M, capped at 1.5M of excess. Salary
                     // of 9,200,000 gives 70,000, and anything above 10M gives 150,000.
-                    syotokuTyoseiKojo = num / 10;
+                    syotokuTyoseiKojo = kyuyoOver / 10;
                     // Kubun 1 marks the salary-only adjustment. It becomes 3 below if the pension
                     // adjustment also applies.
                     kyuyoSyunyuKubun = 1;

@@ -247,27 +247,27 @@ namespace KauteiShinkoku
             return kokiIryoMax;
         }
         /// <summary>
-        /// array must be a valid index into KaigoS, otherwise an exception is thrown.
+        /// index must be a valid index into KaigoS, otherwise an exception is thrown.
         /// </summary>
-        public int? getKaigoTotalSyotokuNull(int array)
+        public int? getKaigoTotalSyotokuNull(int index)
         {
-            return KaigoS[array].totalSyotoku;
+            return KaigoS[index].totalSyotoku;
         }
-        public int getKaigoTotalSyotoku0(int array)
+        public int getKaigoTotalSyotoku0(int index)
         {
-            return KaigoS[array].totalSyotoku.GetValueOrDefault();
+            return KaigoS[index].totalSyotoku.GetValueOrDefault();
         }
-        public bool getKaigoOver(int array)
+        public bool getKaigoOver(int index)
         {
-            return KaigoS[array].Over;
+            return KaigoS[index].Over;
         }
-        public int? getSetupKaigoNull(int array)
+        public int? getSetupKaigoNull(int index)
         {
-            return KaigoS[array].kaigoHoken;
+            return KaigoS[index].kaigoHoken;
         }
-        public int getSetupKaigo0(int array)
+        public int getSetupKaigo0(int index)
         {
-            return KaigoS[array].kaigoHoken.GetValueOrDefault();
+            return KaigoS[index].kaigoHoken.GetValueOrDefault();
         }
 
     }
@@ -300,9 +300,9 @@ namespace KauteiShinkoku
         /// This changes the shared kaigoSetup entry in place, so any reader of KaigoS sees the new
         /// value.
         /// </summary>
-        public void setKaigoTotalSyotokuNull(int array, int? value) { KaigoS[array].totalSyotoku = value; }
-        public void setKaigoOver(int array, bool value) { KaigoS[array].Over = value; }
-        public void setKaigoKaigoNull(int array, int? value) { KaigoS[array].kaigoHoken = value; }
+        public void setKaigoTotalSyotokuNull(int index, int? value) { KaigoS[index].totalSyotoku = value; }
+        public void setKaigoOver(int index, bool value) { KaigoS[index].Over = value; }
+        public void setKaigoKaigoNull(int index, int? value) { KaigoS[index].kaigoHoken = value; }
 
         /// <summary>
         /// Requires DataKokuhoSettingAddress to have run first so that kSetting is set.

@@ -131,9 +131,9 @@ namespace KauteiShinkoku
         /// </summary>
         private void cmndCompare(object sender, EventArgs e)
         {
-            FmJyumin j = new FmJyumin();
-            FmKokuho k = new FmKokuho();
-            FmCmpHaito l = new FmCmpHaito(FmCmpHaito.HIKAKU.HAITO);
+            FmJyumin fmJyumin = new FmJyumin();
+            FmKokuho fmKokuho = new FmKokuho();
+            FmCmpHaito fmCmp = new FmCmpHaito(FmCmpHaito.HIKAKU.HAITO);
 
             // 元の値を保持しておく
             bool f_keep_kakutei = hCalc.getHaitoKakutei();
@@ -154,44 +154,44 @@ namespace KauteiShinkoku
             {
                 this.hCalc.SyotokuSaikeisani2020();
                 this.hCalc.CalcSyotokuzei();
-                j.CalcJyuminzei(this.hSetting, this.hCalc);
-                k.CalcKokuhozei(this.hSetting, this.hCalc);
+                fmJyumin.CalcJyuminzei(this.hSetting, this.hCalc);
+                fmKokuho.CalcKokuhozei(this.hSetting, this.hCalc);
 
-                l.SetSyotokuzeiSuru(this.hCalc.getAllSyotokuzeiNull());
-                l.SetJuminzeiSuru(j.getJyuminzeiNull());
-                l.SetKokuhozeiSuru(k.getKokuhozeiNull());
-                l.SetNoAllNullSuru();
+                fmCmp.SetSyotokuzeiSuru(this.hCalc.getAllSyotokuzeiNull());
+                fmCmp.SetJuminzeiSuru(fmJyumin.getJyuminzeiNull());
+                fmCmp.SetKokuhozeiSuru(fmKokuho.getKokuhozeiNull());
+                fmCmp.SetNoAllNullSuru();
             }
 
             // 申告なしの場合の計算
             this.hCalc.setHaitoKakutei(false);
-            Calculation.Syotoku sol = this.hCalc.GetAllSyotoku();
-            if (sol == Calculation.Syotoku.REAL)
+            Calculation.Syotoku syotoku = this.hCalc.GetAllSyotoku();
+            if (syotoku == Calculation.Syotoku.REAL)
             {
                 this.hCalc.SyotokuSaikeisani2020();
                 this.hCalc.CalcSyotokuzei();
-                j.CalcJyuminzei(this.hSetting, this.hCalc);
-                k.CalcKokuhozei(this.hSetting, this.hCalc);
+                fmJyumin.CalcJyuminzei(this.hSetting, this.hCalc);
+                fmKokuho.CalcKokuhozei(this.hSetting, this.hCalc);
 
                 // Without declaring, the withheld tax is part of the tax actually paid, so it is
                 // added to the computed tax. For example, a computed tax of 30000 plus 1500
                 // withheld gives 31500. A result is set only if either part is known.
                 if (this.hCalc.getAllSyotokuzeiNull().HasValue || this.hCalc.getHaitoGensenSyoNull().HasValue)
-                    l.SetSyotokuzeiSinai(this.hCalc.getAllSyotokuzei0() + this.hCalc.getHaitoGensenSyo0());
-                if (j.getJyuminzeiNull().HasValue || this.hCalc.getHaitoGensenJyuNull().HasValue)
-                    l.SetJuminzeiSinai(j.getJyuminzei0() + this.hCalc.getHaitoGensenJyu0());
-                l.SetKokuhozeiSinai(k.getKokuhozeiNull());
-                l.SetNoAllNullSinai();
+                    fmCmp.SetSyotokuzeiSinai(this.hCalc.getAllSyotokuzei0() + this.hCalc.getHaitoGensenSyo0());
+                if (fmJyumin.getJyuminzeiNull().HasValue || this.hCalc.getHaitoGensenJyuNull().HasValue)
+                    fmCmp.SetJuminzeiSinai(fmJyumin.getJyuminzei0() + this.hCalc.getHaitoGensenJyu0());
+                fmCmp.SetKokuhozeiSinai(fmKokuho.getKokuhozeiNull());
+                fmCmp.SetNoAllNullSinai();
             }
-            else if (sol == Calculation.Syotoku.FLAG && this.hCalc.GetHaitoSyotoku() == Calculation.Syotoku.FLAG)
+            else if (syotoku == Calculation.Syotoku.FLAG && this.hCalc.GetHaitoSyotoku() == Calculation.Syotoku.FLAG)
             {
                 hCalc.setSyotokuTotalJKNull(0);
-                k.CalcKokuhozei(this.hSetting, this.hCalc);
+                fmKokuho.CalcKokuhozei(this.hSetting, this.hCalc);
 
-                l.SetSyotokuzeiSinai(this.hCalc.getHaitoGensenSyoNull());
-                l.SetJuminzeiSinai(this.hCalc.getHaitoGensenJyuNull());
-                l.SetKokuhozeiSinai(k.getKokuhozeiNull());
-                l.SetNoAllNullSinai();
+                fmCmp.SetSyotokuzeiSinai(this.hCalc.getHaitoGensenSyoNull());
+                fmCmp.SetJuminzeiSinai(this.hCalc.getHaitoGensenJyuNull());
+                fmCmp.SetKokuhozeiSinai(fmKokuho.getKokuhozeiNull());
+                fmCmp.SetNoAllNullSinai();
             }
 
             // 元の値に戻す
@@ -200,10 +200,10 @@ namespace KauteiShinkoku
             this.hCalc.setHaitoGensenJyuNull(d_keep_gensJ);
             this.hCalc.setHaitoGensenSyoNull(d_keep_gensS);
 
-            l.ShowDialog(this);
-            l.Dispose();
-            k.Dispose();
-            j.Dispose();
+            fmCmp.ShowDialog(this);
+            fmCmp.Dispose();
+            fmKokuho.Dispose();
+            fmJyumin.Dispose();
         }
 
 
@@ -244,17 +244,17 @@ namespace KauteiShinkoku
 
             if( this.inHaito[0].HasValue)
             {
-                int ho = (int)this.inHaito[0];
+                int haito = (int)this.inHaito[0];
 
                 decimal d_syo = this.hCalc.AddHukkoTokubetu(SYOTOKU_ZEI);
 
                 // The cast to int? drops the fraction. With a rate of 0.15, an amount of 10001
                 // gives 1500.15, which becomes 1500. The rate used is whatever AddHukkoTokubetu
                 // returns for 0.15.
-                this.tmpHaitoGensenSyo[0] = (int?)(ho * d_syo);
+                this.tmpHaitoGensenSyo[0] = (int?)(haito * d_syo);
                 
                 // With 10001 the resident tax is 500.05, which becomes 500.
-                this.tmpHaitoGensenJyu[0] = (int?)(ho * JYUMIN_ZEI);
+                this.tmpHaitoGensenJyu[0] = (int?)(haito * JYUMIN_ZEI);
             }
             else
             {

@@ -8,7 +8,7 @@ namespace KauteiShinkoku
     {
 
         // 住民税明細表
-        private enum TATE { SYOTYOKU = 1, KOJYIO = 3, SIMINZEI = 5, KENMINZEI = 7 };
+        private enum TATE { SYOTOKU = 1, KOJYO = 3, SIMINZEI = 5, KENMINZEI = 7 };
         /// <summary>
         /// Row indices in the grid. Each group restarts at 0, so SYOTOKU_GOKE, ZATUSON and
         /// SUB_SYOTOKUWARI all mean row 0. FmJyumin_Load relies on this when it uses SYOTOKU_GOKE,
@@ -371,12 +371,12 @@ namespace KauteiShinkoku
         /// </summary>
         private void setDGVSyotokuIntNull(YOKO yoko, int? value)
         {
-            setDGVIntNull(TATE.SYOTYOKU, yoko, value);
+            setDGVIntNull(TATE.SYOTOKU, yoko, value);
         }
 
         private void setDGVKojoIntNull(YOKO yoko, int? value)
         {
-            setDGVIntNull(TATE.KOJYIO, yoko, value);
+            setDGVIntNull(TATE.KOJYO, yoko, value);
         }
 
         private void setDGVSiminzeIntNull(YOKO yoko, int? value)
@@ -794,9 +794,8 @@ namespace KauteiShinkoku
         /// <summary> 所得控除の合計 </summary>
         private void calcTotalKojo() {
             int kiso    = kojoKiso ?? 0;
-            // This variable holds the life insurance deduction, not social insurance. The social
-            // insurance total is taken from jCalc below.
-            int syakai  = semeKojo ?? 0;        // 生命保険料控除
+            // The social insurance total is taken from jCalc below.
+            int seme    = semeKojo ?? 0;        // 生命保険料控除
             int jisin   = jisinKojo ?? 0;       // 地震保険料控除
             int haigu   = haiguKojo ?? 0;
             int huyo    = huyoKojo ?? 0;
@@ -804,7 +803,7 @@ namespace KauteiShinkoku
             int total = jCalc.getKojyoSyakai0()   // 社会保険料合計
                       + jCalc.getKojyoZatuson0()  // 雑損控除合計
                       + jCalc.getKojyoIryo0()     // 医療費控除合計
-                      + kiso + syakai + jisin + haigu + huyo;   // 各種所得控除の合計
+                      + kiso + seme + jisin + haigu + huyo;   // 各種所得控除の合計
 
             // A non-positive total leaves totalKojo null, which calcSyotokuwari reads as 0.
             if (total > 0){

@@ -29,7 +29,7 @@ namespace KauteiShinkoku {
         private Calculation kCalc;
         enum YOKO {
             SYOTOKUWARI = 0,
-            KINTOWATI = 1,
+            KINTOWARI = 1,
             BYODOWARI = 2,
             SUB_TOTAL = 3,
             TOTAL = 4,
@@ -138,24 +138,24 @@ namespace KauteiShinkoku {
         }
         private void dispKokiKoresyaIryo() {
             setDGVIryoIntNull(YOKO.SYOTOKUWARI, kokiHokenSyotokuwari);
-            setDGVIryoIntNull(YOKO.KINTOWATI, kokiHokenKintowari);
+            setDGVIryoIntNull(YOKO.KINTOWARI, kokiHokenKintowari);
             setDGVIryoIntNull(YOKO.SUB_TOTAL, kokiHokenTotal);
         }
         private void dispKokuhoIryo() {
             setDGVIryoIntNull(YOKO.SYOTOKUWARI, syotokuIryo);
-            setDGVIryoIntNull(YOKO.KINTOWATI, kintoIryo);
+            setDGVIryoIntNull(YOKO.KINTOWARI, kintoIryo);
             setDGVByodoIntNullBool(TATE.IRYO, kSetup.getKokuhoIryoSetaiNull());
             setDGVIryoIntNull(YOKO.SUB_TOTAL, totalIryo);
         }
         private void dispKokuhoKokiSien() {
             setDGVKokiIntNull(YOKO.SYOTOKUWARI, syotokuKoki);
-            setDGVKokiIntNull(YOKO.KINTOWATI, kintoKoki);
+            setDGVKokiIntNull(YOKO.KINTOWARI, kintoKoki);
             setDGVByodoIntNullBool(TATE.KOKI, kSetup.getKokuhoKokiSetaiNull());
             setDGVKokiIntNull(YOKO.SUB_TOTAL, totalKoki);
         }
         private void dispKokuhoKaigo() {
             setDGVKaigoIntNull(YOKO.SYOTOKUWARI, syotokuKaigo);
-            setDGVKaigoIntNull(YOKO.KINTOWATI, kintoKaigo);
+            setDGVKaigoIntNull(YOKO.KINTOWARI, kintoKaigo);
             setDGVByodoIntNullBool(TATE.KAIGO, kSetup.getKokuhoKaigoSetaiNull());
             setDGVKaigoIntNull(YOKO.SUB_TOTAL, totalKaigo);
         }

@@ -398,7 +398,7 @@ namespace KauteiShinkoku
             for (int i = 0; i < NumUD.Length; i++)
             {
                 // A stored count outside the spinner's range throws here during Load.
-                NumUD[i].Nud.Value = NumUD[i].GetFuntion();
+                NumUD[i].Nud.Value = NumUD[i].GetFunction();
             }
         }
 
@@ -409,7 +409,7 @@ namespace KauteiShinkoku
             {
                 // Spinner values are whole numbers here because the designer leaves DecimalPlaces
                 // at zero, so the int cast loses nothing.
-                NumUD[i].SetFuncton((int)NumUD[i].Nud.Value);
+                NumUD[i].SetFunction((int)NumUD[i].Nud.Value);
             }
         }
 

@@ -27,7 +27,7 @@ namespace KauteiShinkoku
         /// <summary>
         /// A Western year minus this gives the Reiwa year, for example 2025 - 2018 = 7.
         /// </summary>
-        private const int REWIWA_0 = 2018; // 令和 + 0
+        private const int REIWA_0 = 2018; // 令和 + 0
         /// <summary>
         /// A Western year minus this gives the Heisei year, for example 2010 - 1988 = 22.
         /// </summary>
@@ -45,7 +45,7 @@ namespace KauteiShinkoku
 
         private enum TATE_SYUZEN : int { ONOFF, NAME, AMOUNT } // 収入 不動産
         private enum TATE_ZAPPI : int { ONOFF, NAME, AMOUNT, ALLOCATION } // 収入 雑
-        private enum TATE_HAITO : int { NAME, ALL, SYOTOKUZEI, JYMINZEI } // 収入 配当
+        private enum TATE_HAITO : int { NAME, ALL, SYOTOKUZEI, JYUMINZEI } // 収入 配当
 
         /// <summary>
         /// These are the results of the ask-and-save step. FormClosing and cmndFileLoad each list
@@ -1094,13 +1094,13 @@ namespace KauteiShinkoku
                     }
 
                     //JYUMINZEI
-                    if (this.dsSyuzenhi.DtHaito[ixRowHaito][(int)TATE_HAITO.JYMINZEI] == System.DBNull.Value || this.dsSyuzenhi.DtHaito[ixRowHaito][(int)TATE_HAITO.JYMINZEI] == null)
+                    if (this.dsSyuzenhi.DtHaito[ixRowHaito][(int)TATE_HAITO.JYUMINZEI] == System.DBNull.Value || this.dsSyuzenhi.DtHaito[ixRowHaito][(int)TATE_HAITO.JYUMINZEI] == null)
                     {
                         this.appSettings.DsHaito[ix].Juminzei = null; // 住民税
                     }
                     else
                     {
-                        this.appSettings.DsHaito[ix].Juminzei = (int?)this.dsSyuzenhi.DtHaito[ixRowHaito][(int)TATE_HAITO.JYMINZEI];
+                        this.appSettings.DsHaito[ix].Juminzei = (int?)this.dsSyuzenhi.DtHaito[ixRowHaito][(int)TATE_HAITO.JYUMINZEI];
                     }
 
                     ixRowHaito += 1;
@@ -1141,9 +1141,9 @@ namespace KauteiShinkoku
                 {
                     // 2019 and later are Reiwa, so 2019 gives Reiwa 1. 2001 to 2018 are Heisei.
                     // 2000 gives no label.
-                    if (val > REWIWA_0)
+                    if (val > REIWA_0)
                     {
-                        val -= REWIWA_0;
+                        val -= REIWA_0;
                         wareki = "(令和" + val.ToString() + "年)";
                     }
                     else if (val > 2000)

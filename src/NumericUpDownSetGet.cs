@@ -11,18 +11,18 @@ namespace KauteiShinkoku
     {
         public NumericUpDown Nud;
 
-        public SetIntNFunc SetFuncton;
+        public SetIntNFunc SetFunction;
 
-        public GetIntNFunc GetFuntion;
+        public GetIntNFunc GetFunction;
 
-        public NumericUpDownSetGet(NumericUpDown nuneric_updown,
+        public NumericUpDownSetGet(NumericUpDown numeric_updown,
             SetIntNFunc set_func, GetIntNFunc get_func)
         {
-            Nud = nuneric_updown;
-            SetFuncton = set_func;
-            GetFuntion = get_func;
+            Nud = numeric_updown;
+            SetFunction = set_func;
+            GetFunction = get_func;
             // Called after the fields are assigned, because it receives the stored references.
-            checkNumericUpDownSetGetFunc(Nud, SetFuncton, GetFuntion);
+            checkNumericUpDownSetGetFunc(Nud, SetFunction, GetFunction);
         }
     }
 #pragma warning restore CS1591
