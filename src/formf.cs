@@ -748,15 +748,15 @@ namespace KauteiShinkoku {
 		//家賃　どれかひとつ入力したら計算かますようにしたつもり
 		private void calcFudosanYatin()
 		{
-			int a = yatin0[0].GetValueOrDefault();
-			int b = yatin1[0].GetValueOrDefault();
-			int c = yatin2[0].GetValueOrDefault();
-			int x = yatinTuki0[0].GetValueOrDefault();
-			int y = yatinTuki1[0].GetValueOrDefault();
-			int z = yatinTuki2[0].GetValueOrDefault();
+			int kin0 = yatin0[0].GetValueOrDefault();
+			int kin1 = yatin1[0].GetValueOrDefault();
+			int kin2 = yatin2[0].GetValueOrDefault();
+			int tuki0 = yatinTuki0[0].GetValueOrDefault();
+			int tuki1 = yatinTuki1[0].GetValueOrDefault();
+			int tuki2 = yatinTuki2[0].GetValueOrDefault();
 			// Each of the three rent lines is rent × months. For example, 50,000 × 12 + 0 gives
 			// 600,000. A total of 0 or less becomes null, which clears the rent box.
-			int tin = (a * x) + (b * y) + (c * z);
+			int tin = (kin0 * tuki0) + (kin1 * tuki1) + (kin2 * tuki2);
 			if (tin > 0) {
 				fudInTintai[0] = tin;
 			} else {
@@ -767,20 +767,20 @@ namespace KauteiShinkoku {
 		//収入金額
 		private void calcFudosanIn()
 		{
-			int a = fudInRekin[0].GetValueOrDefault();
-			int b = fudInMegi[0].GetValueOrDefault();
+			int rekin = fudInRekin[0].GetValueOrDefault();
+			int megi = fudInMegi[0].GetValueOrDefault();
 			// Key money and transfer fees form the subtotal. Total income adds rent to it. Each
 			// sum is null unless it is above 0.
-			int c = a + b;
-			if (c > 0) {
-				fudInSubTotal[0] = c;
+			int subTotal = rekin + megi;
+			if (subTotal > 0) {
+				fudInSubTotal[0] = subTotal;
 			} else {
 				fudInSubTotal[0] = null;
 			}
-			int d = fudInTintai[0].GetValueOrDefault();
-			int re = c + d;
-			if (re > 0) {
-				inFudosan[0] = re;
+			int tintai = fudInTintai[0].GetValueOrDefault();
+			int total = subTotal + tintai;
+			if (total > 0) {
+				inFudosan[0] = total;
 			} else {
 				inFudosan[0] = null;
 			}
@@ -788,26 +788,26 @@ namespace KauteiShinkoku {
 		//経費
 		private void calcFudosanKehi()
 		{
-			int a = fudKehiSoze[0].GetValueOrDefault();
-			int b = fudKehiSonpo[0].GetValueOrDefault();
-			int c = fudKehiSyuzen[0].GetValueOrDefault();
-			int d = fudKehiZappi[0].GetValueOrDefault();
+			int soze = fudKehiSoze[0].GetValueOrDefault();
+			int sonpo = fudKehiSonpo[0].GetValueOrDefault();
+			int syuzen = fudKehiSyuzen[0].GetValueOrDefault();
+			int zappi = fudKehiZappi[0].GetValueOrDefault();
 			// The subtotal sums taxes, insurance, repairs and sundries. The expense total adds the
 			// other five items to the unclamped subtotal.
-			int re = a + b + c + d;
-			if (re > 0) {
-				fudKehiSubTotal[0] = re;
+			int subTotal = soze + sonpo + syuzen + zappi;
+			if (subTotal > 0) {
+				fudKehiSubTotal[0] = subTotal;
 			} else {
 				fudKehiSubTotal[0] = null;
 			}
-			int e = fudKehiKyuryo[0].GetValueOrDefault();
-			int f = fudKehiGenka[0].GetValueOrDefault();
-			int g = fudKehiKasidaore[0].GetValueOrDefault();
-			int h = fudKehiJidai[0].GetValueOrDefault();
-			int i = fudKehiKariire[0].GetValueOrDefault();
-			int j = e + f + g + h + i + re;
-			if (j > 0) {
-				fudKehiTotal[0] = j;
+			int kyuryo = fudKehiKyuryo[0].GetValueOrDefault();
+			int genka = fudKehiGenka[0].GetValueOrDefault();
+			int kasidaore = fudKehiKasidaore[0].GetValueOrDefault();
+			int jidai = fudKehiJidai[0].GetValueOrDefault();
+			int kariire = fudKehiKariire[0].GetValueOrDefault();
+			int total = kyuryo + genka + kasidaore + jidai + kariire + subTotal;
+			if (total > 0) {
+				fudKehiTotal[0] = total;
 			} else {
 				fudKehiTotal[0] = null;
 			}
@@ -818,9 +818,9 @@ namespace KauteiShinkoku {
 			// Profit is null only when income is null. With income present, missing expenses count
 			// as 0 and the result may be negative. For example, 600,000 − 700,000 gives −100,000.
 			if (inFudosan[0] != null) {
-				int a = inFudosan[0].GetValueOrDefault();
-				int b = fudKehiTotal[0].GetValueOrDefault();
-				tmpSyotokuFudosan[0] = a - b;
+				int syunyu = inFudosan[0].GetValueOrDefault();
+				int kehi = fudKehiTotal[0].GetValueOrDefault();
+				tmpSyotokuFudosan[0] = syunyu - kehi;
 			} else {
 				tmpSyotokuFudosan[0] = null;
 			}
