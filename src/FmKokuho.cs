@@ -258,8 +258,8 @@ namespace KauteiShinkoku {
                     CalcKaigoHoken();
                     int KRit = totalIryo ?? 0;
                     int KRkoh = totalKoki ?? 0;
-                    int kk1 = kaigoHokenRyo ?? 0;
-                    kokuhozeiResult = KRit + KRkoh + kk1;
+                    int KRkai = kaigoHokenRyo ?? 0;
+                    kokuhozeiResult = KRit + KRkoh + KRkai;
                     // For 65 to 74 the care premium is computed even when getKokuminKenko is
                     // false, so the tax can be only the premium; the displayed total excludes it.
                     kokuhoTotal = KRit + KRkoh;

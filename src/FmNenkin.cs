@@ -118,7 +118,7 @@ namespace KauteiShinkoku
         private void cmndCompare(Object sender, EventArgs e)
         {
             // 入力を保持
-            bool kakushin = nCalc.getZatuKakutei();
+            bool orgZatuKakutei = nCalc.getZatuKakutei();
             int? zatuSetValue = nSetting.InZatu;
             int? zatuIppanValue = nCalc.getSyotokuZatuNull();
             int? zatuGensenSyoValue = nCalc.getZatuGensenSyoNull();
@@ -189,7 +189,7 @@ namespace KauteiShinkoku
             }
 
             // ---- 返還
-            nCalc.setZatuKakutei(kakushin);                  // 給与-申告チェックを戻す
+            nCalc.setZatuKakutei(orgZatuKakutei);                 // 給与-申告チェックを戻す
             nSetting.InZatu = zatuSetValue;                     // 元データに戻す
             nCalc.setSyotokuZatuNull(zatuIppanValue);          // //
             nCalc.setZatuGensenSyoNull(zatuGensenSyoValue);    // //
@@ -412,9 +412,9 @@ namespace KauteiShinkoku
             // Same rule as the withholding total: null only when both payment amounts are null.
             if (inRoreiNenkin[0] != null || inKigyoNenkin[0] != null)
             {
-                int roreiZei = inRoreiNenkin[0] ?? 0;
-                int kigyoZei = inKigyoNenkin[0] ?? 0;
-                inZatu[0] = roreiZei + kigyoZei;
+                int roreiNenkin = inRoreiNenkin[0] ?? 0;
+                int kigyoNenkin = inKigyoNenkin[0] ?? 0;
+                inZatu[0] = roreiNenkin + kigyoNenkin;
             }
             else
             {
