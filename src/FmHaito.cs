@@ -316,9 +316,9 @@ namespace KauteiShinkoku
                 {
                     dataGridView1[(int)TATE.NAME,     i].Value = this.hSetting.DsHaito[i].Item;
 
-                    setDataGriDViewValue(TATE.HAITO,       i, hSetting.DsHaito[i].All);
-                    setDataGriDViewValue(TATE.SYOTOKUZEI,  i, hSetting.DsHaito[i].Syotokuzei);
-                    setDataGriDViewValue(TATE.JYUMINZEI,   i, hSetting.DsHaito[i].Juminzei);
+                    setDataGridViewValue(TATE.HAITO,       i, hSetting.DsHaito[i].All);
+                    setDataGridViewValue(TATE.SYOTOKUZEI,  i, hSetting.DsHaito[i].Syotokuzei);
+                    setDataGridViewValue(TATE.JYUMINZEI,   i, hSetting.DsHaito[i].Juminzei);
                 }
             }
         }
@@ -336,9 +336,9 @@ namespace KauteiShinkoku
 
                     this.hSetting.DsHaito[i].Item      = (string)dataGridView1[(int)TATE.NAME,     i].Value;
 
-                    hSetting.DsHaito[i].All            = getDataGriDViewValue(TATE.HAITO, i);
-                    hSetting.DsHaito[i].Syotokuzei     = getDataGriDViewValue(TATE.SYOTOKUZEI, i);
-                    hSetting.DsHaito[i].Juminzei       = getDataGriDViewValue(TATE.JYUMINZEI, i);
+                    hSetting.DsHaito[i].All            = getDataGridViewValue(TATE.HAITO, i);
+                    hSetting.DsHaito[i].Syotokuzei     = getDataGridViewValue(TATE.SYOTOKUZEI, i);
+                    hSetting.DsHaito[i].Juminzei       = getDataGridViewValue(TATE.JYUMINZEI, i);
                 }
             }
         }
@@ -364,19 +364,19 @@ namespace KauteiShinkoku
 
                         // The value is read back and written again so the cell holds the
                         // normalized value from GetDGVPositiveIntNull.
-                        int? inHaito = getDataGriDViewValue(TATE.HAITO, e.RowIndex);
+                        int? inHaito = getDataGridViewValue(TATE.HAITO, e.RowIndex);
                         // If the amount is empty or not a valid value, both tax cells are cleared.
                         if (inHaito.HasValue)
                         {
                             decimal d_SYO = this.hCalc.AddHukkoTokubetu(SYOTOKU_ZEI);
-                            outSyoZei = (int)(((decimal?)inHaito) * d_SYO);
+                            outSyoZei = (int)(inHaito * d_SYO);
 
-                            outJyuZei = (int)(((decimal?)inHaito) * JYUMIN_ZEI);
+                            outJyuZei = (int)(inHaito * JYUMIN_ZEI);
                         }
 
-                        setDataGriDViewValue(TATE.HAITO,      e.RowIndex, inHaito);  // セルに配当金を入れる
-                        setDataGriDViewValue(TATE.SYOTOKUZEI, e.RowIndex, outSyoZei);  // セルに所得税を入れる
-                        setDataGriDViewValue(TATE.JYUMINZEI,  e.RowIndex, outJyuZei);  // セルに住民税を入れる
+                        setDataGridViewValue(TATE.HAITO,      e.RowIndex, inHaito);  // セルに配当金を入れる
+                        setDataGridViewValue(TATE.SYOTOKUZEI, e.RowIndex, outSyoZei);  // セルに所得税を入れる
+                        setDataGridViewValue(TATE.JYUMINZEI,  e.RowIndex, outJyuZei);  // セルに住民税を入れる
 
                     }
                     else if (e.ColumnIndex == (int)TATE.SYOTOKUZEI)
@@ -447,7 +447,6 @@ namespace KauteiShinkoku
 
         private void cmndHaitoDel(object sender, EventArgs e)
         {
-            int col = this.dataGridView1.CurrentCellAddress.X;
             int row = this.dataGridView1.CurrentCellAddress.Y;
             int maxRow = this.dataGridView1.RowCount;
 
@@ -473,19 +472,19 @@ namespace KauteiShinkoku
         /// <summary>
         /// yoko is the row index.
         /// </summary>
-        private void setDataGriDViewValue(TATE tate, int yoko, int? value)
+        private void setDataGridViewValue(TATE tate, int yoko, int? value)
         {
             dgvTool.SetDGVPositiveIntNull(dataGridView1, (int)tate, yoko, value);
         }
 
 
-        private int? getDataGriDViewValue(TATE tate, int yoko)
+        private int? getDataGridViewValue(TATE tate, int yoko)
         {
             return dgvTool.GetDGVPositiveIntNull(dataGridView1, (int)tate, yoko);
         }
 
 
-        private int getDataGriDViewValue0(TATE tate, int yoko)
+        private int getDataGridViewValue0(TATE tate, int yoko)
         {
             return dgvTool.GetDGVPositiveInt0(dataGridView1, (int)tate, yoko);
         }
@@ -504,9 +503,9 @@ namespace KauteiShinkoku
 
             for (int i = 0; i < this.dataGridView1.RowCount - 1; i++)
             {
-                int all = getDataGriDViewValue0(TATE.HAITO, i);
-                int syo = getDataGriDViewValue0(TATE.SYOTOKUZEI, i);
-                int jyu = getDataGriDViewValue0(TATE.JYUMINZEI, i);
+                int all = getDataGridViewValue0(TATE.HAITO, i);
+                int syo = getDataGridViewValue0(TATE.SYOTOKUZEI, i);
+                int jyu = getDataGridViewValue0(TATE.JYUMINZEI, i);
                 sumAll += all;
                 sumSyo += syo;
                 sumJyu += jyu;
@@ -514,7 +513,7 @@ namespace KauteiShinkoku
 
             if (sumAll > 0)
             {
-                this.inHaito[0] = (int?)sumAll;
+                this.inHaito[0] = sumAll;
             }
             else
             {
@@ -525,7 +524,7 @@ namespace KauteiShinkoku
 
             if (sumSyo > 0)
             {
-                this.tmpHaitoGensenSyo[0] = (int?)sumSyo;
+                this.tmpHaitoGensenSyo[0] = sumSyo;
             }
             else
             {
@@ -533,7 +532,7 @@ namespace KauteiShinkoku
             }
             if (sumJyu > 0)
             {
-                this.tmpHaitoGensenJyu[0] = (int?)sumJyu;
+                this.tmpHaitoGensenJyu[0] = sumJyu;
             }
             else
             {
